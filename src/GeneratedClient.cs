@@ -1,0 +1,266 @@
+namespace ProductSearchApi.Client
+{
+    #pragma warning disable 8618
+
+	using System = global::System;
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum PackageOfferSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"SellPriceAsc")]
+		SellPriceAsc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"SellPriceDesc")]
+		SellPriceDesc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DateAsc")]
+		DateAsc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DateDesc")]
+		DateDesc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DurationAsc")]
+		DurationAsc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DurationDesc")]
+		DurationDesc = 5,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"RankAsc")]
+		RankAsc = 6,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"RankDesc")]
+		RankDesc = 7,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum PackageOfferPriceSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"SellPriceAsc")]
+		SellPriceAsc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"SellPriceDesc")]
+		SellPriceDesc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DateAsc")]
+		DateAsc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DateDesc")]
+		DateDesc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DurationAsc")]
+		DurationAsc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"DurationDesc")]
+		DurationDesc = 5,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"PriceClassAsc")]
+		PriceClassAsc = 6,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"PriceClassDesc")]
+		PriceClassDesc = 7,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"PriceClassPriorityAsc")]
+		PriceClassPriorityAsc = 8,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"PriceClassPriorityDesc")]
+		PriceClassPriorityDesc = 9,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum PackagesSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdAsc")]
+		IdAsc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdDesc")]
+		IdDesc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"NameAsc")]
+		NameAsc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"NameDesc")]
+		NameDesc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedAsc")]
+		CreatedAsc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedDesc")]
+		CreatedDesc = 5,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum SearchPageSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedDesc")]
+		CreatedDesc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedAsc")]
+		CreatedAsc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedDesc")]
+		ModifiedDesc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedAsc")]
+		ModifiedAsc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdAsc")]
+		IdAsc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdDesc")]
+		IdDesc = 5,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"TitleAsc")]
+		TitleAsc = 6,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"TitleDesc")]
+		TitleDesc = 7,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"UrlSlugAsc")]
+		UrlSlugAsc = 8,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"UrlSlugDesc")]
+		UrlSlugDesc = 9,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"RankDesc")]
+		RankDesc = 10,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"RankAsc")]
+		RankAsc = 11,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum MappedObjectType
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Destination")]
+		Destination = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Cruise")]
+		Cruise = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Ship")]
+		Ship = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Line")]
+		Line = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Port")]
+		Port = 4,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum ProductCollectionSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedDesc")]
+		CreatedDesc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedAsc")]
+		CreatedAsc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedDesc")]
+		ModifiedDesc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedAsc")]
+		ModifiedAsc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"KeyDesc")]
+		KeyDesc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"KeyAsc")]
+		KeyAsc = 5,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"TagDesc")]
+		TagDesc = 6,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"TagAsc")]
+		TagAsc = 7,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdDesc")]
+		IdDesc = 8,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdAsc")]
+		IdAsc = 9,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum ProviderBindingSortOrder
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedDesc")]
+		CreatedDesc = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"CreatedAsc")]
+		CreatedAsc = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedDesc")]
+		ModifiedDesc = 2,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ModifiedAsc")]
+		ModifiedAsc = 3,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ProviderDesc")]
+		ProviderDesc = 4,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ProviderAsc")]
+		ProviderAsc = 5,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"InternalIdDesc")]
+		InternalIdDesc = 6,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"InternalIdAsc")]
+		InternalIdAsc = 7,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ObjectTypeDesc")]
+		ObjectTypeDesc = 8,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ObjectTypeAsc")]
+		ObjectTypeAsc = 9,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ProviderIdDesc")]
+		ProviderIdDesc = 10,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"ProviderIdAsc")]
+		ProviderIdAsc = 11,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdDesc")]
+		IdDesc = 12,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"IdAsc")]
+		IdAsc = 13,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public interface ISearchPagesClient : IProductSearchApiClient
+	{
+		System.Threading.Tasks.Task<Int64EntityIdDtoResponse> AddSearchPageAsync(SearchPageForCreationDto body = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<SearchPageDtoPagedList> GetSearchPagesAsync(System.Collections.Generic.IEnumerable<long> brandIds = null, string query = null, System.Collections.Generic.IEnumerable<long> ids = null, System.Collections.Generic.IEnumerable<long> destinationIds = null, System.Collections.Generic.IEnumerable<string> keys = null, string title = null, SearchPageSortOrder? sort = null, bool? onlyIndexable = null, bool? isActive = null, bool? includeParent = null, int? pageNumber = null, int? pageSize = null, System.Collections.Generic.IEnumerable<string> if_None_Match = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<ProductSearchApiResponse> GetSearchPagesHeadAsync(System.Collections.Generic.IEnumerable<long> brandIds = null, string query = null, System.Collections.Generic.IEnumerable<long> ids = null, System.Collections.Generic.IEnumerable<long> destinationIds = null, System.Collections.Generic.IEnumerable<string> keys = null, string title = null, SearchPageSortOrder? sort = null, bool? onlyIndexable = null, bool? isActive = null, bool? includeParent = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<SearchPageDtoResponse> GetSearchPageAsync(long id, bool? isActive = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<Int64EntityIdDtoResponse> UpdateSearchPageAsync(long id, SearchPageForUpdateDto body = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<EntityIdDtoResponse> PatchSearchPageAsync(long id, System.Collections.Generic.IEnumerable<Operation> body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task DeleteSearchPageAsync(long id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+
+		System.Threading.Tasks.Task<SearchPageDtoResponse> GetSearchPageByKeyAsync(long brandId, string key, bool? isActive = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
+	}
+
+
+	#pragma warning restore  1591
+}
