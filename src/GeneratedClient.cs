@@ -241,6 +241,54 @@ namespace ProductSearchApi.Client
 	}
 
 
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum Provider
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Access")]
+		Access = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Traveltek")]
+		Traveltek = 1,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum ProviderForBinding
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Traveltek")]
+		Traveltek = 0,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum CruiseType
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Ocean")]
+		Ocean = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"River")]
+		River = 1,
+
+	}
+
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public enum PriceAvailabilityStatus
+	{
+		[global::System.Runtime.Serialization.EnumMember(Value = @"Available")]
+		Available = 0,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"OnRequest")]
+		OnRequest = 1,
+
+		[global::System.Runtime.Serialization.EnumMember(Value = @"SoldOut")]
+		SoldOut = 2,
+
+	}
+
+
 	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
 	public interface ISearchPagesClient : IProductSearchApiClient
 	{

@@ -1,8 +1,9 @@
-using System = global::System;
 #nullable enable
 
 namespace ProductSearchApi.Client
 {
+	using System = global::System;
+
 	#pragma warning disable // Disable all warnings
 
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
@@ -510,5 +511,492 @@ namespace ProductSearchApi.Client
 		public bool HasNext { get; set; } = default!;
 
 
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class Operation
+	{
+		[Newtonsoft.Json.JsonProperty("value", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public object? Value { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("path", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? Path { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("op", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? Op { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("from", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? From { get; set; }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ValidationProblemDetails
+	{
+		[Newtonsoft.Json.JsonProperty("title", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? Title { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("status", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public int? Status { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("errors", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public System.Collections.Generic.IDictionary<string, System.Collections.Generic.ICollection<string>>? Errors { get; set; }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class Int64EntityIdDto
+	{
+		[Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Always)]
+		public long Id { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class EntityIdDto
+	{
+		[Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Always)]
+		public long Id { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class Int64EntityIdDtoResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public Int64EntityIdDto Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class EntityIdDtoResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public EntityIdDto Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageDtoResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public SearchPageDto Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionDtoResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public ProductCollectionDto Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProviderBindingDtoResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public ProviderBindingLiteDto Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class CruiseSearchResultResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public CruiseSearchResult Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageSearchResultResponse
+	{
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public PackageSearchResult Data { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionDtoPagedList
+	{
+		[Newtonsoft.Json.JsonProperty("lastModifiedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public System.DateTime? LastModifiedOn { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("unmodified", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public bool? Unmodified { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("pageNumber", Required = Newtonsoft.Json.Required.Always)]
+		public int PageNumber { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageCount", Required = Newtonsoft.Json.Required.Always)]
+		public int PageCount { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int PageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("currentPageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int CurrentPageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("totalCount", Required = Newtonsoft.Json.Required.Always)]
+		public int TotalCount { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("versionTag", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? VersionTag { get; set; }
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public System.Collections.Generic.ICollection<ProductCollectionDto> Data { get; set; } = new System.Collections.ObjectModel.Collection<ProductCollectionDto>();
+
+		[Newtonsoft.Json.JsonProperty("hasPrevious", Required = Newtonsoft.Json.Required.Always)]
+		public bool HasPrevious { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("hasNext", Required = Newtonsoft.Json.Required.Always)]
+		public bool HasNext { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageDtoPagedList
+	{
+		[Newtonsoft.Json.JsonProperty("lastModifiedOn", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public System.DateTime? LastModifiedOn { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("unmodified", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public bool? Unmodified { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("pageNumber", Required = Newtonsoft.Json.Required.Always)]
+		public int PageNumber { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageCount", Required = Newtonsoft.Json.Required.Always)]
+		public int PageCount { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int PageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("currentPageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int CurrentPageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("totalCount", Required = Newtonsoft.Json.Required.Always)]
+		public int TotalCount { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("versionTag", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? VersionTag { get; set; }
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("data", Required = Newtonsoft.Json.Required.Always)]
+		public System.Collections.Generic.ICollection<PackageDto> Data { get; set; } = new System.Collections.ObjectModel.Collection<PackageDto>();
+
+		[Newtonsoft.Json.JsonProperty("hasPrevious", Required = Newtonsoft.Json.Required.Always)]
+		public bool HasPrevious { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("hasNext", Required = Newtonsoft.Json.Required.Always)]
+		public bool HasNext { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageForUpdateDto
+	{
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("key", Required = Newtonsoft.Json.Required.Always)]
+		public string Key { get; set; } = default!;
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("title", Required = Newtonsoft.Json.Required.Always)]
+		public string Title { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("description", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? Description { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("content", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public object? Content { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("noIndex", Required = Newtonsoft.Json.Required.Always)]
+		public bool NoIndex { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("isActive", Required = Newtonsoft.Json.Required.Always)]
+		public bool IsActive { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("destinationId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? DestinationId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("parentId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? ParentId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("productCollections", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public System.Collections.Generic.ICollection<SearchPageProductCollectionDto>? ProductCollections { get; set; }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageForCreationDto : SearchPageForUpdateDto
+	{
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageProductCollectionDto
+	{
+		[Newtonsoft.Json.JsonProperty("productCollectionId", Required = Newtonsoft.Json.Required.Always)]
+		public long ProductCollectionId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("query", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public SearchPageCruiseCollectionQueryDto? Query { get; set; }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageCruiseCollectionOfferQueryDto
+	{
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("variantId", Required = Newtonsoft.Json.Required.Always)]
+		public string VariantId { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPageParentDto
+	{
+		[Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Always)]
+		public long Id { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("key", Required = Newtonsoft.Json.Required.Always)]
+		public string Key { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("title", Required = Newtonsoft.Json.Required.Always)]
+		public string Title { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionForUpdateDto
+	{
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("key", Required = Newtonsoft.Json.Required.Always)]
+		public string Key { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("tag", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public string? Tag { get; set; }
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("productType", Required = Newtonsoft.Json.Required.Always)]
+		public string ProductType { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("productIds", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public System.Collections.Generic.ICollection<string>? ProductIds { get; set; }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionForCreationDto : ProductCollectionForUpdateDto
+	{
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionDto : ProductCollectionForCreationDto
+	{
+		[Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Always)]
+		public long Id { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("createdOn", Required = Newtonsoft.Json.Required.Always)]
+		public System.DateTime CreatedOn { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("modifiedOn", Required = Newtonsoft.Json.Required.Always)]
+		public System.DateTime ModifiedOn { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProviderBindingForCreationDto : ProviderBindingForUpdateDto
+	{
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageDto
+	{
+		[Newtonsoft.Json.JsonProperty("id", Required = Newtonsoft.Json.Required.Always)]
+		public long Id { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("provider", Required = Newtonsoft.Json.Required.Always)]
+		[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public Provider Provider { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Always)]
+		public string Name { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("destinationId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? DestinationId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("holidayTypeId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? HolidayTypeId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("isActive", Required = Newtonsoft.Json.Required.Always)]
+		public bool IsActive { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("createdOn", Required = Newtonsoft.Json.Required.Always)]
+		public System.DateTime CreatedOn { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class CruiseSearchResult
+	{
+		[Newtonsoft.Json.JsonProperty("pageNumber", Required = Newtonsoft.Json.Required.Always)]
+		public int PageNumber { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int PageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("totalCount", Required = Newtonsoft.Json.Required.Always)]
+		public int TotalCount { get; set; } = default!;
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("offers", Required = Newtonsoft.Json.Required.Always)]
+		public System.Collections.Generic.ICollection<CruiseOfferDto> Offers { get; set; } = new System.Collections.ObjectModel.Collection<CruiseOfferDto>();
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageSearchResult
+	{
+		[Newtonsoft.Json.JsonProperty("pageNumber", Required = Newtonsoft.Json.Required.Always)]
+		public int PageNumber { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("pageSize", Required = Newtonsoft.Json.Required.Always)]
+		public int PageSize { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("totalCount", Required = Newtonsoft.Json.Required.Always)]
+		public int TotalCount { get; set; } = default!;
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("offers", Required = Newtonsoft.Json.Required.Always)]
+		public System.Collections.Generic.ICollection<PackageOfferDto> Offers { get; set; } = new System.Collections.ObjectModel.Collection<PackageOfferDto>();
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class CruiseOfferDto
+	{
+		[Newtonsoft.Json.JsonProperty("variantId", Required = Newtonsoft.Json.Required.Always)]
+		public string VariantId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("provider", Required = Newtonsoft.Json.Required.Always)]
+		[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public Provider Provider { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("date", Required = Newtonsoft.Json.Required.Always)]
+		public System.DateTime Date { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("nights", Required = Newtonsoft.Json.Required.Always)]
+		public int Nights { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("destinationInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long DestinationInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("destinationProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string DestinationProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("cruiseInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long CruiseInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("cruiseProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string CruiseProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("lineInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long LineInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("lineProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string LineProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("shipInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long ShipInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("shipProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string ShipProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("startPortInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long StartPortInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("startPortProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string StartPortProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("endPortInternalId", Required = Newtonsoft.Json.Required.Always)]
+		public long EndPortInternalId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("endPortProviderId", Required = Newtonsoft.Json.Required.Always)]
+		public string EndPortProviderId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("cabinType", Required = Newtonsoft.Json.Required.Always)]
+		public string CabinType { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("cruiseType", Required = Newtonsoft.Json.Required.Always)]
+		[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public CruiseType CruiseType { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("isActive", Required = Newtonsoft.Json.Required.Always)]
+		public bool IsActive { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("sellPrice", Required = Newtonsoft.Json.Required.Always)]
+		public decimal SellPrice { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("currency", Required = Newtonsoft.Json.Required.Always)]
+		public string Currency { get; set; } = default!;
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageOfferDto
+	{
+		[Newtonsoft.Json.JsonProperty("packageId", Required = Newtonsoft.Json.Required.Always)]
+		public long PackageId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("brandId", Required = Newtonsoft.Json.Required.Always)]
+		public long BrandId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("provider", Required = Newtonsoft.Json.Required.Always)]
+		[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public Provider Provider { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("name", Required = Newtonsoft.Json.Required.Always)]
+		public string Name { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("destinationId", Required = Newtonsoft.Json.Required.Always)]
+		public long DestinationId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("holidayTypeId", Required = Newtonsoft.Json.Required.Always)]
+		public long HolidayTypeId { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("hotelId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? HotelId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("tourId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? TourId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("upgradeId", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public long? UpgradeId { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("rating", Required = Newtonsoft.Json.Required.Default, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+		public decimal? Rating { get; set; }
+
+		[Newtonsoft.Json.JsonProperty("rank", Required = Newtonsoft.Json.Required.Always)]
+		public int Rank { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("isActive", Required = Newtonsoft.Json.Required.Always)]
+		public bool IsActive { get; set; } = default!;
+
+		[System.ComponentModel.DataAnnotations.Required]
+		[Newtonsoft.Json.JsonProperty("prices", Required = Newtonsoft.Json.Required.Always)]
+		public System.Collections.Generic.ICollection<PackageOfferPriceDto> Prices { get; set; } = new System.Collections.ObjectModel.Collection<PackageOfferPriceDto>();
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageOfferPriceDto
+	{
+		[Newtonsoft.Json.JsonProperty("date", Required = Newtonsoft.Json.Required.Always)]
+		public System.DateTime Date { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("nights", Required = Newtonsoft.Json.Required.Always)]
+		public int Nights { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("sellPrice", Required = Newtonsoft.Json.Required.Always)]
+		public decimal SellPrice { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("currency", Required = Newtonsoft.Json.Required.Always)]
+		public string Currency { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("priceClass", Required = Newtonsoft.Json.Required.Always)]
+		public string PriceClass { get; set; } = default!;
+
+		[Newtonsoft.Json.JsonProperty("availabilityStatus", Required = Newtonsoft.Json.Required.Always)]
+		[Newtonsoft.Json.JsonConverter(typeof(Newtonsoft.Json.Converters.StringEnumConverter))]
+		public PriceAvailabilityStatus AvailabilityStatus { get; set; } = default!;
 	}
 }

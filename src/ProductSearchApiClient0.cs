@@ -538,3 +538,61 @@ namespace ProductSearchApi.Client
 }
 
 #pragma warning restore  1591
+
+namespace ProductSearchApi.Client 
+{
+	#pragma warning disable 1591
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial interface IProductSearchApiClient
+	{
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductSearchApiException : System.Exception
+	{
+	    public int StatusCode { get; private set; }
+
+	    public string? Response { get; private set; }
+
+	    public System.Collections.Generic.IReadOnlyDictionary<string, System.Collections.Generic.IEnumerable<string>> Headers { get; private set; }
+
+	    public ProductSearchApiException(string message, int statusCode, string? response, System.Collections.Generic.IReadOnlyDictionary<string, System.Collections.Generic.IEnumerable<string>> headers, System.Exception? innerException)
+	        : base(message + "\n\nStatus: " + statusCode + "\nResponse: \n" + response, innerException)
+	    {
+	        StatusCode = statusCode;
+	        Response = response;
+	        Headers = headers;
+	    }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductSearchApiException<TResult> : ProductSearchApiException
+	{
+	    public TResult Result { get; private set; }
+
+	    public ProductSearchApiException(string message, int statusCode, string? response, System.Collections.Generic.IReadOnlyDictionary<string, System.Collections.Generic.IEnumerable<string>> headers, TResult result, System.Exception? innerException)
+	        : base(message, statusCode, response, headers, innerException)
+	    {
+	        Result = result;
+	    }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	[System.AttributeUsage(System.AttributeTargets.Class | System.AttributeTargets.Interface, AllowMultiple = true)]
+	public partial class JsonInheritanceAttribute : System.Attribute
+	{
+	    public JsonInheritanceAttribute(string key, System.Type type)
+	    {
+	        Key = key;
+	        Type = type;
+	    }
+
+	    public string Key { get; }
+
+	    public System.Type Type { get; }
+	}
+
+}
+
+#pragma warning restore  1591
