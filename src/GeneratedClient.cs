@@ -309,6 +309,61 @@ namespace ProductSearchApi.Client
 		System.Threading.Tasks.Task<SearchPageDtoResponse> GetSearchPageByKeyAsync(long brandId, string key, bool? isActive = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken));
 	}
 
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class SearchPagesClient : ProductSearchApiClientBase, ISearchPagesClient
+	{
+		public SearchPagesClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+		{
+		}
+
+		public virtual System.Threading.Tasks.Task<Int64EntityIdDtoResponse> AddSearchPageAsync(SearchPageForCreationDto body = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<Int64EntityIdDtoResponse>(System.Net.Http.HttpMethod.Post, "api/search-pages", cancellationToken, body);
+		}
+
+		public virtual async System.Threading.Tasks.Task<SearchPageDtoPagedList> GetSearchPagesAsync(System.Collections.Generic.IEnumerable<long> brandIds = null, string query = null, System.Collections.Generic.IEnumerable<long> ids = null, System.Collections.Generic.IEnumerable<long> destinationIds = null, System.Collections.Generic.IEnumerable<string> keys = null, string title = null, SearchPageSortOrder? sort = null, bool? onlyIndexable = null, bool? isActive = null, bool? includeParent = null, int? pageNumber = null, int? pageSize = null, System.Collections.Generic.IEnumerable<string> if_None_Match = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			try
+			{
+				return await SendAsync<SearchPageDtoPagedList>(System.Net.Http.HttpMethod.Get, "api/search-pages", cancellationToken, parameters: [("brandIds", brandIds), ("query", query), ("ids", ids), ("destinationIds", destinationIds), ("keys", keys), ("title", title), ("sort", sort), ("onlyIndexable", onlyIndexable), ("isActive", isActive), ("includeParent", includeParent), ("pageNumber", pageNumber), ("pageSize", pageSize)], ifNoneMatch: if_None_Match).ConfigureAwait(false);
+			}
+			catch (ProductSearchApiException exception) when (exception.StatusCode == 304)
+			{
+				return new SearchPageDtoPagedList { Unmodified = true, VersionTag = new ProductSearchApiResponse(exception.StatusCode, exception.Headers).VersionTag };
+			}
+		}
+
+		public virtual System.Threading.Tasks.Task<ProductSearchApiResponse> GetSearchPagesHeadAsync(System.Collections.Generic.IEnumerable<long> brandIds = null, string query = null, System.Collections.Generic.IEnumerable<long> ids = null, System.Collections.Generic.IEnumerable<long> destinationIds = null, System.Collections.Generic.IEnumerable<string> keys = null, string title = null, SearchPageSortOrder? sort = null, bool? onlyIndexable = null, bool? isActive = null, bool? includeParent = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<ProductSearchApiResponse>(System.Net.Http.HttpMethod.Head, "api/search-pages", cancellationToken, parameters: [("brandIds", brandIds), ("query", query), ("ids", ids), ("destinationIds", destinationIds), ("keys", keys), ("title", title), ("sort", sort), ("onlyIndexable", onlyIndexable), ("isActive", isActive), ("includeParent", includeParent), ("pageNumber", pageNumber), ("pageSize", pageSize)]);
+		}
+
+		public virtual System.Threading.Tasks.Task<SearchPageDtoResponse> GetSearchPageAsync(long id, bool? isActive = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<SearchPageDtoResponse>(System.Net.Http.HttpMethod.Get, $"api/search-pages/{id}", cancellationToken, parameters: [("isActive", isActive)]);
+		}
+
+		public virtual System.Threading.Tasks.Task<Int64EntityIdDtoResponse> UpdateSearchPageAsync(long id, SearchPageForUpdateDto body = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<Int64EntityIdDtoResponse>(System.Net.Http.HttpMethod.Put, $"api/search-pages/{id}", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task<EntityIdDtoResponse> PatchSearchPageAsync(long id, System.Collections.Generic.IEnumerable<Operation> body, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<EntityIdDtoResponse>(System.Net.Http.HttpMethod.Patch, $"api/search-pages/{id}", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task DeleteSearchPageAsync(long id, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<object>(System.Net.Http.HttpMethod.Delete, $"api/search-pages/{id}", cancellationToken);
+		}
+
+		public virtual System.Threading.Tasks.Task<SearchPageDtoResponse> GetSearchPageByKeyAsync(long brandId, string key, bool? isActive = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+		{
+			return SendAsync<SearchPageDtoResponse>(System.Net.Http.HttpMethod.Get, $"api/brands/{brandId}/search-pages/{System.Uri.EscapeDataString(key)}", cancellationToken, parameters: [("isActive", isActive)]);
+		}
+	}
+
 
 	#pragma warning restore  1591
 }

@@ -293,6 +293,44 @@ namespace ProductSearchApi.Client
 	
 	}
 
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProductCollectionsClient : ProductSearchApiClientBase, IProductCollectionsClient
+	{
+		public ProductCollectionsClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+		{
+		}
+
+		public virtual System.Threading.Tasks.Task<Int64EntityIdDtoResponse> AddProductCollectionAsync(ProductCollectionForCreationDto body = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<Int64EntityIdDtoResponse>(System.Net.Http.HttpMethod.Post, "api/product-collections", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task<ProductCollectionDtoPagedList> GetProductCollectionsAsync(string productType = null, System.Collections.Generic.IEnumerable<long> brandId = null, string query = null, System.Collections.Generic.IEnumerable<long> id = null, string key = null, string tag = null, ProductCollectionSortOrder? sort = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<ProductCollectionDtoPagedList>(System.Net.Http.HttpMethod.Get, "api/product-collections", cancellationToken, parameters: [("productType", productType), ("brandId", brandId), ("query", query), ("id", id), ("key", key), ("tag", tag), ("sort", sort), ("pageNumber", pageNumber), ("pageSize", pageSize)]);
+		}
+
+		public virtual System.Threading.Tasks.Task<ProductCollectionDtoResponse> GetProductCollectionAsync(long id, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<ProductCollectionDtoResponse>(System.Net.Http.HttpMethod.Get, $"api/product-collections/{id}", cancellationToken);
+		}
+
+		public virtual System.Threading.Tasks.Task<Int64EntityIdDtoResponse> UpdateProductCollectionAsync(long id, ProductCollectionForUpdateDto body = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<Int64EntityIdDtoResponse>(System.Net.Http.HttpMethod.Put, $"api/product-collections/{id}", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task DeleteProductCollectionAsync(long id, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<object>(System.Net.Http.HttpMethod.Delete, $"api/product-collections/{id}", cancellationToken);
+		}
+
+		public virtual System.Threading.Tasks.Task<ProductCollectionDtoResponse> GetProductCollectionByKeyAsync(long brandId, string key, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<ProductCollectionDtoResponse>(System.Net.Http.HttpMethod.Get, $"api/brands/{brandId}/product-collections/{System.Uri.EscapeDataString(key)}", cancellationToken);
+		}
+	}
+
 }
 
 #pragma warning restore  1591
@@ -325,6 +363,39 @@ namespace ProductSearchApi.Client
         /// <exception cref="ProductSearchApiException">A server side error occurred.</exception>
         System.Threading.Tasks.Task DeleteProviderBindingAsync(long id, System.Threading.CancellationToken cancellationToken = default);
 	
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class ProviderBindingClient : ProductSearchApiClientBase, IProviderBindingClient
+	{
+		public ProviderBindingClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+		{
+		}
+
+		public virtual System.Threading.Tasks.Task<EntityIdDtoResponse> AddProviderBindingAsync(ProviderBindingForCreationDto body = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<EntityIdDtoResponse>(System.Net.Http.HttpMethod.Post, "api/provider-bindings", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task<ProviderBindingLiteDtoPagedList> GetProviderBindingsAsync(System.Collections.Generic.IEnumerable<long> brandId = null, System.Collections.Generic.IEnumerable<long> id = null, ProviderForBinding? provider = null, System.Collections.Generic.IEnumerable<MappedObjectType> objectType = null, System.Collections.Generic.IEnumerable<string> providerId = null, System.Collections.Generic.IEnumerable<string> internalId = null, bool? includeProviderNames = null, ProviderBindingSortOrder? sortOrder = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<ProviderBindingLiteDtoPagedList>(System.Net.Http.HttpMethod.Get, "api/provider-bindings", cancellationToken, parameters: [("brandId", brandId), ("id", id), ("provider", provider), ("objectType", objectType), ("providerId", providerId), ("internalId", internalId), ("includeProviderNames", includeProviderNames), ("sortOrder", sortOrder), ("pageNumber", pageNumber), ("pageSize", pageSize)]);
+		}
+
+		public virtual System.Threading.Tasks.Task<ProviderBindingDtoResponse> GetProviderBindingAsync(long id, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<ProviderBindingDtoResponse>(System.Net.Http.HttpMethod.Get, $"api/provider-bindings/{id}", cancellationToken);
+		}
+
+		public virtual System.Threading.Tasks.Task<EntityIdDtoResponse> UpdateProviderBindingAsync(long id, ProviderBindingForUpdateDto body = null, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<EntityIdDtoResponse>(System.Net.Http.HttpMethod.Put, $"api/provider-bindings/{id}", cancellationToken, body);
+		}
+
+		public virtual System.Threading.Tasks.Task DeleteProviderBindingAsync(long id, System.Threading.CancellationToken cancellationToken = default)
+		{
+			return SendAsync<object>(System.Net.Http.HttpMethod.Delete, $"api/provider-bindings/{id}", cancellationToken);
+		}
 	}
 }
 
@@ -591,6 +662,68 @@ namespace ProductSearchApi.Client
 	    public string Key { get; }
 
 	    public System.Type Type { get; }
+	}
+
+}
+
+#pragma warning restore  1591
+
+namespace ProductSearchApi.Client 
+{
+	#pragma warning disable 1591
+
+	using System.Reflection;
+
+	public abstract partial class ProductSearchApiClientBase
+	{
+	    protected System.Net.Http.HttpClient HttpClient { get; } = default!;
+
+	    protected ProductSearchApiClientBase(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : this(config)
+	    {
+	        HttpClient = httpClient;
+	    }
+
+	    protected async System.Threading.Tasks.Task<T> SendAsync<T>(System.Net.Http.HttpMethod method, string path, System.Threading.CancellationToken cancellationToken, object? body = null, System.Collections.Generic.IEnumerable<(string Name, object? Value)>? parameters = null, System.Collections.Generic.IEnumerable<string>? ifNoneMatch = null)
+	    {
+	        using var request = await CreateHttpRequestMessageAsync(cancellationToken).ConfigureAwait(false);
+	        request.Method = method;
+	        request.RequestUri = new System.Uri(path + BuildQuery(parameters), System.UriKind.Relative);
+	        request.Headers.Accept.Add(System.Net.Http.Headers.MediaTypeWithQualityHeaderValue.Parse("application/json"));
+	        if (ifNoneMatch != null)
+	            request.Headers.TryAddWithoutValidation("If-None-Match", ifNoneMatch);
+	        if (body != null)
+	            request.Content = new System.Net.Http.StringContent(Newtonsoft.Json.JsonConvert.SerializeObject(body), System.Text.Encoding.UTF8, method == System.Net.Http.HttpMethod.Patch ? "application/json-patch+json" : "application/json");
+
+	        using var response = await HttpClient.SendAsync(request, cancellationToken).ConfigureAwait(false);
+	        var status = (int)response.StatusCode;
+	        var headers = response.Headers.Concat(response.Content.Headers).ToDictionary(h => h.Key, h => h.Value);
+	        var text = await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
+	        if (status == 400)
+	            throw new ProductSearchApiException<ValidationProblemDetailsErrorDto>("Bad Request", status, text, headers, Newtonsoft.Json.JsonConvert.DeserializeObject<ValidationProblemDetailsErrorDto>(text)!, null);
+	        if (status < 200 || status >= 300)
+	            throw new ProductSearchApiException("The HTTP status code of the response was not expected (" + status + ").", status, text, headers, null);
+	        if (typeof(T) == typeof(ProductSearchApiResponse))
+	            return (T)(object)new ProductSearchApiResponse(status, headers);
+	        return Newtonsoft.Json.JsonConvert.DeserializeObject<T>(text)!;
+	    }
+
+	    private static string BuildQuery(System.Collections.Generic.IEnumerable<(string Name, object? Value)>? parameters)
+	    {
+	        var parts = new System.Collections.Generic.List<string>();
+	        foreach (var (name, value) in parameters ?? [])
+	            foreach (var item in value is System.Collections.IEnumerable list and not string ? list.Cast<object?>() : [value])
+	                if (item != null)
+	                    parts.Add(name + "=" + System.Uri.EscapeDataString(ConvertToString(item)));
+	        return parts.Count == 0 ? "" : "?" + string.Join("&", parts);
+	    }
+
+	    private static string ConvertToString(object value) => value switch
+	    {
+	        System.Enum e => e.GetType().GetField(e.ToString())?.GetCustomAttribute<System.Runtime.Serialization.EnumMemberAttribute>()?.Value ?? e.ToString(),
+	        bool b => b ? "true" : "false",
+	        System.DateTime d => d.ToString("s", System.Globalization.CultureInfo.InvariantCulture),
+	        _ => System.Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)!,
+	    };
 	}
 
 }

@@ -1,0 +1,97 @@
+// A stand-in for the Product Search API server, which can't be had here. It serves the routes that
+// ProductSearchApi.Client calls from in-memory stores, so that the library can be run and tested:
+//   dotnet run --project stubs/ProductSearchApi.Server -- --urls http://127.0.0.1:5080
+// Settings ApiKey, BasicAuthUser and BasicAuthPassword, when set, are demanded of every request.
+using System.Net.Http.Headers;
+using System.Text;
+using Microsoft.AspNetCore.JsonPatch;
+using Newtonsoft.Json.Linq;
+using ProductSearchApi.Client;
+using ProductSearchApi.Server;
+
+var app = WebApplication.CreateBuilder(args).Build();
+var collections = new Store<ProductCollectionDto>();
+var bindings = new Store<ProviderBindingLiteDto>();
+var pages = new Store<SearchPageDto>();
+
+app.Use(async (context, next) =>
+{
+	var apiKey = app.Configuration["ApiKey"];
+	var user = app.Configuration["BasicAuthUser"];
+	var credentials = Convert.ToBase64String(Encoding.UTF8.GetBytes(user + ":" + app.Configuration["BasicAuthPassword"]));
+	if ((apiKey != null && context.Request.Headers["api-key"] != apiKey) ||
+		(user != null && !(AuthenticationHeaderValue.TryParse(context.Request.Headers.Authorization, out var auth) && auth.Scheme.Equals("Basic", StringComparison.OrdinalIgnoreCase) && auth.Parameter == credentials)))
+	{
+		context.Response.StatusCode = 401;
+		return;
+	}
+	try
+	{
+		await next();
+	}
+	catch (HttpError e)
+	{
+		await Api.Json(e.Body, e.StatusCode).ExecuteAsync(context);
+	}
+});
+
+app.MapPost("api/product-collections", async (HttpRequest request) => Api.Id(collections.Add(await Api.Read<ProductCollectionForCreationDto>(request))));
+app.MapGet("api/product-collections", (HttpContext context, string? productType, long[]? brandId, string? query, long[]? id, string? key, string? tag, string? sort, int? pageNumber, int? pageSize) =>
+	Api.PagedList(context, collections.All
+		.Where(c => (productType == null || c.ProductType.Equals(productType, StringComparison.OrdinalIgnoreCase)) && (key == null || c.Key == key) && (tag == null || c.Tag == tag) &&
+			(query == null || c.Key.Contains(query, StringComparison.OrdinalIgnoreCase) || c.Tag?.Contains(query, StringComparison.OrdinalIgnoreCase) == true))
+		.In(brandId, c => c.BrandId).In(id, c => c.Id)
+		.Sort([sort], ("Created", c => c.CreatedOn), ("Modified", c => c.ModifiedOn), ("Key", c => c.Key), ("Tag", c => c.Tag), ("Id", c => c.Id)),
+		pageNumber, pageSize, c => c.ModifiedOn));
+app.MapGet("api/product-collections/{id}", (long id) => Api.Data(collections.Get(id)!));
+app.MapPut("api/product-collections/{id}", async (long id, HttpRequest request) => Api.Id(collections.Replace(id, await Api.Read<ProductCollectionForUpdateDto>(request))));
+app.MapDelete("api/product-collections/{id}", (long id) => { collections.Remove(id); return Results.NoContent(); });
+app.MapGet("api/brands/{brandId}/product-collections/{key}", (long brandId, string key) =>
+	Api.Data(collections.All.FirstOrDefault(c => c.BrandId == brandId && c.Key == key) ?? throw Api.NotFound()));
+
+app.MapPost("api/provider-bindings", async (HttpRequest request) => Api.Id(bindings.Add(await Api.Read<ProviderBindingForCreationDto>(request))));
+app.MapGet("api/provider-bindings", (HttpContext context, long[]? brandId, long[]? id, ProviderForBinding? provider, MappedObjectType[]? objectType, string[]? providerId, string[]? internalId, string? sortOrder, int? pageNumber, int? pageSize) =>
+	Api.PagedList(context, bindings.All
+		.Where(b => provider == null || b.Provider == provider)
+		.In(brandId, b => b.BrandId).In(id, b => b.Id).In(objectType, b => b.ObjectType).In(providerId, b => b.ProviderId).In(internalId, b => b.InternalId)
+		.Sort([sortOrder], ("Created", b => b.CreatedOn), ("Modified", b => b.ModifiedOn), ("Provider", b => b.Provider), ("InternalId", b => b.InternalId),
+			("ObjectType", b => b.ObjectType), ("ProviderId", b => b.ProviderId), ("Id", b => b.Id)),
+		pageNumber, pageSize, b => b.ModifiedOn));
+app.MapGet("api/provider-bindings/{id}", (long id) => Api.Data(bindings.Get(id)!));
+app.MapPut("api/provider-bindings/{id}", async (long id, HttpRequest request) => Api.Id(bindings.Replace(id, await Api.Read<ProviderBindingForUpdateDto>(request))));
+app.MapDelete("api/provider-bindings/{id}", (long id) => { bindings.Remove(id); return Results.NoContent(); });
+
+SearchPageDto WithParents(SearchPageDto page)
+{
+	var copy = Api.Clone(page);
+	copy.Parents = [];
+	SearchPageDto? Find(long? id) => pages.All.FirstOrDefault(p => p.Id == id);
+	for (var parent = Find(page.ParentId); parent != null && copy.Parents.Count < pages.All.Count(); parent = Find(parent.ParentId))
+		copy.Parents.Add(new SearchPageParentDto { Id = parent.Id, Key = parent.Key, Title = parent.Title });
+	return copy;
+}
+
+SearchPageDto ActivePage(SearchPageDto page, bool? isActive) => isActive == null || page.IsActive == isActive ? page : throw Api.NotFound();
+
+app.MapPost("api/search-pages", async (HttpRequest request) => Api.Id(pages.Add(await Api.Read<SearchPageForCreationDto>(request))));
+app.MapMethods("api/search-pages", ["GET", "HEAD"], (HttpContext context, long[]? brandIds, string? query, long[]? ids, long[]? destinationIds, string[]? keys, string? title, string? sort, bool? onlyIndexable, bool? isActive, bool? includeParent, int? pageNumber, int? pageSize) =>
+	Api.PagedList(context, pages.All
+		.Where(p => (title == null || p.Title.Contains(title, StringComparison.OrdinalIgnoreCase)) && (onlyIndexable != true || !p.NoIndex) && (isActive == null || p.IsActive == isActive) &&
+			(query == null || p.Title.Contains(query, StringComparison.OrdinalIgnoreCase) || p.Key.Contains(query, StringComparison.OrdinalIgnoreCase) || p.Description?.Contains(query, StringComparison.OrdinalIgnoreCase) == true))
+		.In(brandIds, p => p.BrandId).In(ids, p => p.Id).In(destinationIds, p => p.DestinationId).In(keys, p => p.Key)
+		.Sort([sort], ("Created", p => p.CreatedOn), ("Modified", p => p.ModifiedOn), ("Id", p => p.Id), ("Title", p => p.Title), ("UrlSlug", p => p.Key))
+		.Select(p => includeParent == true ? WithParents(p) : p),
+		pageNumber, pageSize, p => p.ModifiedOn));
+app.MapGet("api/search-pages/{id}", (long id, bool? isActive) => Api.Data(ActivePage(pages.Get(id), isActive)));
+app.MapPut("api/search-pages/{id}", async (long id, HttpRequest request) => Api.Id(pages.Replace(id, await Api.Read<SearchPageForUpdateDto>(request))));
+app.MapPatch("api/search-pages/{id}", async (long id, HttpRequest request) =>
+{
+	var page = JObject.FromObject(pages.Get(id));
+	(await Api.Read<JsonPatchDocument>(request)).ApplyTo(page, error => throw new HttpError(400, error.ErrorMessage));
+	return Api.Id(pages.Replace(id, Api.Parse<SearchPageForUpdateDto>(page.ToString())));
+});
+app.MapDelete("api/search-pages/{id}", (long id) => { pages.Remove(id); return Results.NoContent(); });
+app.MapGet("api/brands/{brandId}/search-pages/{key}", (long brandId, string key, bool? isActive) =>
+	Api.Data(ActivePage(pages.All.FirstOrDefault(p => p.BrandId == brandId && p.Key == key) ?? throw Api.NotFound(), isActive)));
+
+app.Run();
