@@ -185,6 +185,19 @@ namespace ProductSearchApi.Client
 	
 	}
 
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class CruiseSearchClient : ProductSearchApiClientBase, ICruiseSearchClient
+	{
+	    public CruiseSearchClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+	    {
+	    }
+
+	    public virtual System.Threading.Tasks.Task<CruiseSearchResultResponse> SearchCruiseOffersAsync(long brandId, bool? includeMetadata = null, Provider? provider = null, string collectionKey = null, int? adultCount = null, int? childCount = null, int? infantCount = null, System.DateTime? dateFrom = null, System.DateTime? dateTo = null, System.Collections.Generic.IEnumerable<System.DateTime> date = null, System.Collections.Generic.IEnumerable<string> month = null, int? nightsFrom = null, int? nightsTo = null, System.Collections.Generic.IEnumerable<string> variantId = null, System.Collections.Generic.IEnumerable<long> destinationInternalId = null, System.Collections.Generic.IEnumerable<string> destinationProviderId = null, System.Collections.Generic.IEnumerable<long> cruiseInternalId = null, System.Collections.Generic.IEnumerable<string> cruiseProviderId = null, System.Collections.Generic.IEnumerable<long> lineInternalId = null, System.Collections.Generic.IEnumerable<string> lineProviderId = null, System.Collections.Generic.IEnumerable<long> shipInternalId = null, System.Collections.Generic.IEnumerable<string> shipProviderId = null, System.Collections.Generic.IEnumerable<long> startPortInternalId = null, System.Collections.Generic.IEnumerable<string> startPortProviderId = null, System.Collections.Generic.IEnumerable<long> endPortInternalId = null, System.Collections.Generic.IEnumerable<string> endPortProviderId = null, System.Collections.Generic.IEnumerable<string> cabinType = null, System.Collections.Generic.IEnumerable<CruiseType> cruiseType = null, bool? onlyActive = null, int? pageNumber = null, int? pageSize = null, System.Collections.Generic.IEnumerable<CruiseOfferSortOrder> sort = null, System.Threading.CancellationToken cancellationToken = default)
+	    {
+	        return SendAsync<CruiseSearchResultResponse>(System.Net.Http.HttpMethod.Get, "api/cruises/search", cancellationToken, parameters: [("brandId", brandId), ("includeMetadata", includeMetadata), ("provider", provider), ("collectionKey", collectionKey), ("adultCount", adultCount), ("childCount", childCount), ("infantCount", infantCount), ("dateFrom", dateFrom), ("dateTo", dateTo), ("date", date), ("month", month), ("nightsFrom", nightsFrom), ("nightsTo", nightsTo), ("variantId", variantId), ("destinationInternalId", destinationInternalId), ("destinationProviderId", destinationProviderId), ("cruiseInternalId", cruiseInternalId), ("cruiseProviderId", cruiseProviderId), ("lineInternalId", lineInternalId), ("lineProviderId", lineProviderId), ("shipInternalId", shipInternalId), ("shipProviderId", shipProviderId), ("startPortInternalId", startPortInternalId), ("startPortProviderId", startPortProviderId), ("endPortInternalId", endPortInternalId), ("endPortProviderId", endPortProviderId), ("cabinType", cabinType), ("cruiseType", cruiseType), ("onlyActive", onlyActive), ("pageNumber", pageNumber), ("pageSize", pageSize), ("sort", sort)]);
+	    }
+	}
+
 }
 
 #pragma warning restore  1591
@@ -216,6 +229,32 @@ namespace ProductSearchApi.Client
 	    /// <exception cref="ProductSearchApiException">A server side error occurred.</exception>
 	    System.Threading.Tasks.Task<PackageDtoPagedList> GetPackagesAsync(Provider? provider = null, long? brandId = null, string name = null, string query = null, System.Collections.Generic.IEnumerable<long> id = null, System.Collections.Generic.IEnumerable<long> destinationId = null, System.Collections.Generic.IEnumerable<long> holidayTypeId = null, bool? isActive = null, PackagesSortOrder? sort = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default);
 	
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackagesClient : ProductSearchApiClientBase, IPackagesClient
+	{
+	    public PackagesClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+	    {
+	    }
+
+	    public virtual System.Threading.Tasks.Task<PackageDtoPagedList> GetPackagesAsync(Provider? provider = null, long? brandId = null, string name = null, string query = null, System.Collections.Generic.IEnumerable<long> id = null, System.Collections.Generic.IEnumerable<long> destinationId = null, System.Collections.Generic.IEnumerable<long> holidayTypeId = null, bool? isActive = null, PackagesSortOrder? sort = null, int? pageNumber = null, int? pageSize = null, System.Threading.CancellationToken cancellationToken = default)
+	    {
+	        return SendAsync<PackageDtoPagedList>(System.Net.Http.HttpMethod.Get, "api/packages", cancellationToken, parameters: [("provider", provider), ("brandId", brandId), ("name", name), ("query", query), ("id", id), ("destinationId", destinationId), ("holidayTypeId", holidayTypeId), ("isActive", isActive), ("sort", sort), ("pageNumber", pageNumber), ("pageSize", pageSize)]);
+	    }
+	}
+
+	[System.CodeDom.Compiler.GeneratedCode("NSwag", "13.16.1.0 (NJsonSchema v10.7.2.0 (Newtonsoft.Json v13.0.0.0))")]
+	public partial class PackageSearchClient : ProductSearchApiClientBase, IPackageSearchClient
+	{
+	    public PackageSearchClient(Microsoft.Extensions.Options.IOptions<ProductSearchApiClientConfig> config, System.Net.Http.HttpClient httpClient) : base(config, httpClient)
+	    {
+	    }
+
+	    public virtual System.Threading.Tasks.Task<PackageSearchResultResponse> SearchPackageOffersAsync(long brandId, bool? includeMetadata = null, Provider? provider = null, string collectionKey = null, int? adultCount = null, int? childCount = null, int? infantCount = null, System.DateTime? dateFrom = null, System.DateTime? dateTo = null, System.Collections.Generic.IEnumerable<System.DateTime> date = null, int? nightsFrom = null, int? nightsTo = null, System.Collections.Generic.IEnumerable<long> destinationId = null, System.Collections.Generic.IEnumerable<long> holidayTypeId = null, System.Collections.Generic.IEnumerable<long> packageId = null, System.Collections.Generic.IEnumerable<long> hotelId = null, System.Collections.Generic.IEnumerable<long> tourId = null, System.Collections.Generic.IEnumerable<long> upgradeId = null, System.Collections.Generic.IEnumerable<decimal> ratings = null, System.Collections.Generic.IEnumerable<PriceAvailabilityStatus> availabilityStatuses = null, string @class = null, bool? onlyActive = null, string query = null, int? pageNumber = null, int? pageSize = null, System.Collections.Generic.IEnumerable<PackageOfferSortOrder> sort = null, System.Collections.Generic.IEnumerable<string> priceClassPriority = null, System.Collections.Generic.IEnumerable<PackageOfferPriceSortOrder> sortOrderOfPricesInsideOffer = null, System.Threading.CancellationToken cancellationToken = default)
+	    {
+	        return SendAsync<PackageSearchResultResponse>(System.Net.Http.HttpMethod.Get, "api/packages/search", cancellationToken, parameters: [("brandId", brandId), ("includeMetadata", includeMetadata), ("provider", provider), ("collectionKey", collectionKey), ("adultCount", adultCount), ("childCount", childCount), ("infantCount", infantCount), ("dateFrom", dateFrom), ("dateTo", dateTo), ("date", date), ("nightsFrom", nightsFrom), ("nightsTo", nightsTo), ("destinationId", destinationId), ("holidayTypeId", holidayTypeId), ("packageId", packageId), ("hotelId", hotelId), ("tourId", tourId), ("upgradeId", upgradeId), ("ratings", ratings), ("availabilityStatuses", availabilityStatuses), ("class", @class), ("onlyActive", onlyActive), ("query", query), ("pageNumber", pageNumber), ("pageSize", pageSize), ("sort", sort), ("priceClassPriority", priceClassPriority), ("sortOrderOfPricesInsideOffer", sortOrderOfPricesInsideOffer)]);
+	    }
 	}
 
 }

@@ -60,6 +60,9 @@ public static class Api
 	public static IEnumerable<T> In<T, TValue>(this IEnumerable<T> items, IEnumerable<TValue>? values, Func<T, object?> key) =>
 		values?.Any() == true ? items.Where(item => values.Cast<object>().Contains(key(item))) : items;
 
+	public static bool Within<T>(T value, T? from, T? to) where T : struct, IComparable<T> =>
+		(from == null || value.CompareTo(from.Value) >= 0) && (to == null || value.CompareTo(to.Value) <= 0);
+
 	// Sorts by the names of a sort enum ("CreatedDesc", "SellPriceAsc"...), the first given first.
 	public static IEnumerable<T> Sort<T>(this IEnumerable<T> items, IEnumerable<string?>? orders, params (string Field, Func<T, object?> Key)[] keys)
 	{
@@ -153,4 +156,16 @@ public class Store<T>
 		if (!_items.TryRemove(id, out _))
 			throw Api.NotFound();
 	}
+}
+
+// data.json: the packages, offers and provider names that the stand-in serves.
+public class StandInData
+{
+	public List<PackageDto> Packages { get; set; } = [];
+
+	public List<PackageOfferDto> PackageOffers { get; set; } = [];
+
+	public List<CruiseOfferDto> CruiseOffers { get; set; } = [];
+
+	public Dictionary<string, string> ProviderNames { get; set; } = [];
 }

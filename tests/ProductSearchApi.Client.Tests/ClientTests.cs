@@ -77,13 +77,13 @@ public class ClientTests(WebApplicationFactory<Program> server) : IClassFixture<
 	public async Task ProviderBindingsAreAddedListedReadUpdatedAndDeleted()
 	{
 		var bindings = StandIn.Clients(server).GetRequiredService<IProviderBindingClient>();
-		var binding = new ProviderBindingForCreationDto { BrandId = 40, Provider = ProviderForBinding.Traveltek, ObjectType = MappedObjectType.Ship, ProviderId = "S1", InternalId = "100" };
+		var binding = new ProviderBindingForCreationDto { BrandId = 40, Provider = ProviderForBinding.Traveltek, ObjectType = MappedObjectType.Ship, ProviderId = "S-1", InternalId = "100" };
 		var id = (await bindings.AddProviderBindingAsync(binding)).Data.Id;
 		binding.ObjectType = MappedObjectType.Port;
 		await bindings.AddProviderBindingAsync(binding);
 
-		var list = await bindings.GetProviderBindingsAsync(brandId: [40], provider: ProviderForBinding.Traveltek, objectType: [MappedObjectType.Ship], providerId: ["S1"]);
-		Assert.Equal(id, Assert.Single(list.Data).Id);
+		var list = await bindings.GetProviderBindingsAsync(brandId: [40], provider: ProviderForBinding.Traveltek, objectType: [MappedObjectType.Ship], providerId: ["S-1"], includeProviderNames: true);
+		Assert.Equal((id, "Ocean Star"), (Assert.Single(list.Data).Id, list.Data.First().Name));
 
 		await bindings.UpdateProviderBindingAsync(id, new ProviderBindingForUpdateDto { Provider = ProviderForBinding.Traveltek, ObjectType = MappedObjectType.Ship, ProviderId = "S2", InternalId = "101" });
 		var updated = (await bindings.GetProviderBindingAsync(id)).Data;
