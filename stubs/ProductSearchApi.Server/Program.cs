@@ -49,8 +49,9 @@ app.MapGet("api/product-collections", (HttpContext context, string? productType,
 app.MapGet("api/product-collections/{id}", (long id) => Api.Data(collections.Get(id)!));
 app.MapPut("api/product-collections/{id}", async (long id, HttpRequest request) => Api.Id(collections.Replace(id, await Api.Read<ProductCollectionForUpdateDto>(request))));
 app.MapDelete("api/product-collections/{id}", (long id) => { collections.Remove(id); return Results.NoContent(); });
-app.MapGet("api/brands/{brandId}/product-collections/{key}", (long brandId, string key) =>
-	Api.Data(collections.All.FirstOrDefault(c => c.BrandId == brandId && c.Key == key) ?? throw Api.NotFound()));
+ProductCollectionDto CollectionByKey(long brandId, string key) => collections.All.FirstOrDefault(c => c.BrandId == brandId && c.Key == key) ?? throw Api.NotFound();
+
+app.MapGet("api/brands/{brandId}/product-collections/{key}", (long brandId, string key) => Api.Data(CollectionByKey(brandId, key)));
 
 app.MapPost("api/provider-bindings", async (HttpRequest request) => Api.Id(bindings.Add(await Api.Read<ProviderBindingForCreationDto>(request))));
 ProviderBindingLiteDto WithName(ProviderBindingLiteDto binding)
@@ -76,8 +77,8 @@ SearchPageDto WithParents(SearchPageDto page)
 {
 	var copy = Api.Clone(page);
 	copy.Parents = [];
-	SearchPageDto? Find(long? id) => pages.All.FirstOrDefault(p => p.Id == id);
-	for (var parent = Find(page.ParentId); parent != null && copy.Parents.Count < pages.All.Count(); parent = Find(parent.ParentId))
+	var all = pages.All.ToDictionary(p => p.Id);
+	for (var parent = all.GetValueOrDefault(page.ParentId ?? 0); parent != null && copy.Parents.Count < all.Count; parent = all.GetValueOrDefault(parent.ParentId ?? 0))
 		copy.Parents.Add(new SearchPageParentDto { Id = parent.Id, Key = parent.Key, Title = parent.Title });
 	return copy;
 }
@@ -106,8 +107,7 @@ app.MapGet("api/brands/{brandId}/search-pages/{key}", (long brandId, string key,
 	Api.Data(ActivePage(pages.All.FirstOrDefault(p => p.BrandId == brandId && p.Key == key) ?? throw Api.NotFound(), isActive)));
 
 // The products that the brand's collection with this key lists; no key, no filter.
-ICollection<string>? CollectionProducts(long brandId, string? key) => key == null ? null :
-	(collections.All.FirstOrDefault(c => c.BrandId == brandId && c.Key == key) ?? throw Api.NotFound()).ProductIds ?? [];
+ICollection<string>? CollectionProducts(long brandId, string? key) => key == null ? null : CollectionByKey(brandId, key).ProductIds ?? [];
 
 app.MapGet("api/cruises/search", (long brandId, Provider? provider, string? collectionKey, DateTime? dateFrom, DateTime? dateTo, DateTime[]? date, string[]? month, int? nightsFrom, int? nightsTo,
 	string[]? variantId, long[]? destinationInternalId, string[]? destinationProviderId, long[]? cruiseInternalId, string[]? cruiseProviderId, long[]? lineInternalId, string[]? lineProviderId,
