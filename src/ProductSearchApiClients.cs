@@ -289,7 +289,7 @@ namespace ProductSearchApi.Client
 	    {
 	        get
 	        {
-	            return Headers.TryGetValue("Last-Modified", out var values) && values.ToList() is { } list && list.Any() ? System.DateTime.Parse(list.First()) : (System.DateTime?) null;
+	            return Headers.TryGetValue("Last-Modified", out var values) && values.ToList() is { } list && list.Any() ? System.DateTime.Parse(list.First()) : null;
 	        } 
 	    }
 	}
@@ -631,7 +631,7 @@ namespace ProductSearchApi.Client
             // This method of implementation scanning works as long as the interface and the implementation 
             // are in the same assembly.
 
-            var client = ClientInterfaceType.Assembly.GetTypes()
+            return ClientInterfaceType.Assembly.GetTypes()
                 .Where(x => x is { IsClass: true, IsAbstract: false } && ClientInterfaceType.IsAssignableFrom(x))
                 .Select(impl =>
                     (
@@ -640,8 +640,6 @@ namespace ProductSearchApi.Client
                         ImplementationType: impl
                     ))
                 .Where(x => x.InterfaceType != null);
-            
-            return client;
         }
 	}
 	
