@@ -73,11 +73,10 @@ app.MapGet("api/provider-bindings/{id}", (long id) => Api.Data(bindings.Get(id)!
 app.MapPut("api/provider-bindings/{id}", async (long id, HttpRequest request) => Api.Id(bindings.Replace(id, await Api.Read<ProviderBindingForUpdateDto>(request))));
 app.MapDelete("api/provider-bindings/{id}", (long id) => { bindings.Remove(id); return Results.NoContent(); });
 
-SearchPageDto WithParents(SearchPageDto page)
+SearchPageDto WithParents(SearchPageDto page, Dictionary<long, SearchPageDto> all)
 {
 	var copy = Api.Clone(page);
 	copy.Parents = [];
-	var all = pages.All.ToDictionary(p => p.Id);
 	for (var parent = all.GetValueOrDefault(page.ParentId ?? 0); parent != null && copy.Parents.Count < all.Count; parent = all.GetValueOrDefault(parent.ParentId ?? 0))
 		copy.Parents.Add(new SearchPageParentDto { Id = parent.Id, Key = parent.Key, Title = parent.Title });
 	return copy;
@@ -87,13 +86,16 @@ SearchPageDto ActivePage(SearchPageDto page, bool? isActive) => isActive == null
 
 app.MapPost("api/search-pages", async (HttpRequest request) => Api.Id(pages.Add(await Api.Read<SearchPageForCreationDto>(request))));
 app.MapMethods("api/search-pages", ["GET", "HEAD"], (HttpContext context, long[]? brandIds, string? query, long[]? ids, long[]? destinationIds, string[]? keys, string? title, string? sort, bool? onlyIndexable, bool? isActive, bool? includeParent, int? pageNumber, int? pageSize) =>
-	Api.PagedList(context, pages.All
+{
+	var all = pages.All.ToDictionary(p => p.Id);
+	return Api.PagedList(context, pages.All
 		.Where(p => (title == null || p.Title.Contains(title, StringComparison.OrdinalIgnoreCase)) && (onlyIndexable != true || !p.NoIndex) && (isActive == null || p.IsActive == isActive) &&
 			(query == null || p.Title.Contains(query, StringComparison.OrdinalIgnoreCase) || p.Key.Contains(query, StringComparison.OrdinalIgnoreCase) || p.Description?.Contains(query, StringComparison.OrdinalIgnoreCase) == true))
 		.In(brandIds, p => p.BrandId).In(ids, p => p.Id).In(destinationIds, p => p.DestinationId).In(keys, p => p.Key)
 		.Sort([sort], ("Created", p => p.CreatedOn), ("Modified", p => p.ModifiedOn), ("Id", p => p.Id), ("Title", p => p.Title), ("UrlSlug", p => p.Key))
-		.Select(p => includeParent == true ? WithParents(p) : p),
-		pageNumber, pageSize, p => p.ModifiedOn));
+		.Select(p => includeParent == true ? WithParents(p, all) : p),
+		pageNumber, pageSize, p => p.ModifiedOn);
+});
 app.MapGet("api/search-pages/{id}", (long id, bool? isActive) => Api.Data(ActivePage(pages.Get(id), isActive)));
 app.MapPut("api/search-pages/{id}", async (long id, HttpRequest request) => Api.Id(pages.Replace(id, await Api.Read<SearchPageForUpdateDto>(request))));
 app.MapPatch("api/search-pages/{id}", async (long id, HttpRequest request) =>
